@@ -1,0 +1,9 @@
+using ProtoBuf;
+
+namespace BPProtocol.ProtobufInfo
+{
+	public class GachaStockInfo
+	{
+		public int StockID;
+	}
+}
