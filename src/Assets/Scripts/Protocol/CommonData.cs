@@ -87,19 +87,6 @@ namespace BPProtocol
 	}
 	#endregion    
 
-    #region StageClearRewardInfo
-    [ProtoContract]
-    public class StageClearRewardInfo
-    {
-        [ProtoMember(1)]
-        public int RewardType;
-        [ProtoMember(2)]
-        public int RewardID;
-        [ProtoMember(3)]
-        public int RewardAmount;
-    }
-    #endregion
-
     #region PlayInfo
     [ProtoContract]
     public class PlayInfo
