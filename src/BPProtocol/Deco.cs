@@ -31,14 +31,14 @@ namespace BPProtocol
 	}
 
 	[ProtoContract()]
-	public class DecoInfoRequest : Utility.ProtoExtention<DecoEquipRequest>,IMessage
+	public class DecoInfoRequest : Utility.ProtoExtention<DecoInfoRequest>,IMessage
 	{
 		[ProtoMember(1)] public string UID;
 		public MessageType MessageType { get { return MessageType.kDecoInfoRequest; } }
 	}
 
 	[ProtoContract()]
-	public class DecoInfoResult : Utility.ProtoExtention<DecoEquipResult>,IMessage
+	public class DecoInfoResult : Utility.ProtoExtention<DecoInfoResult>,IMessage
 	{
 		[ProtoMember(1)] public List<DecoInfo> decoList;
 		public MessageType MessageType { get { return MessageType.kDecoInfoResult; } }

@@ -35,6 +35,17 @@ public class EncodingTests
 	}
 
 	[Fact]
+	public void DecoInfoMessagesEncodeThemselves()
+	{
+		var result = new DecoInfoResult { decoList = new List<DecoInfo> { new DecoInfo { DecoID = 1 }, new DecoInfo { DecoID = 2, Index = 1 } } };
+		var decodedResult = ProtobufUtility.Deserialize<DecoInfoResult>(result.Encode());
+		Assert.Equal(new[] { 1, 2 }, decodedResult.decoList.ConvertAll(deco => deco.DecoID));
+		Assert.Equal(1, decodedResult.decoList[1].Index);
+
+		Assert.Equal("abc", ProtobufUtility.Deserialize<DecoInfoRequest>(new DecoInfoRequest { UID = "abc" }.Encode()).UID);
+	}
+
+	[Fact]
 	public void NoBytesGiveAnEmptyMessageOnlyWhereNullIsAllowed()
 	{
 		Assert.NotNull(ProtobufUtility.Deserialize<StageContinueResultMessage>(null));
