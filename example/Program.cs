@@ -27,13 +27,13 @@ Console.WriteLine("client sends: " + form);
 // server: read the form field back, decode the packet and its message, answer
 var value = form.Substring(form.IndexOf('=') + 1);
 var received = ProtobufUtility.Deserialize<RequestPacket>(HttpBinaryEncodingUtility.FromBase64UrlString(value));
-var login = ProtobufUtility.Deserialize<UserLoginRequestMessage>(received.RequestMessage.Payload);
+var login = (UserLoginRequestMessage)MessageFactory.DecodeMessage(received.RequestMessage);
 Console.WriteLine("server reads: " + received.RequestMessage.MessageType + " from " + login.ID + ", auth " + received.AuthInfo.AuthType);
 var resultBytes = ResultPacket.GetSuccessResult(new UserLoginResultMessage { UID = login.ID }).Encode();
 Console.WriteLine("server answers: " + resultBytes.Length + " bytes");
 
 // client: decode the result
 var result = ProtobufUtility.Deserialize<ResultPacket>(resultBytes);
-var loginResult = ProtobufUtility.Deserialize<UserLoginResultMessage>(result.ResultMessage.Payload);
-Console.WriteLine("client gets: " + (result.IsSuccess ? "success" : "failure") + " " + result.ErrorType + ", UID " + loginResult.UID);
+var loginResult = (UserLoginResultMessage)MessageFactory.DecodeMessage(result.ResultMessage);
+Console.WriteLine("client gets: " + (result.IsSuccess ? "success" : "failure") + " " + result.ErrorType + ", " + result.ResultMessage.MessageType + " for UID " + loginResult.UID);
 return 0;

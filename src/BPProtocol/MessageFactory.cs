@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 
 namespace BPProtocol
@@ -8,12 +9,30 @@ namespace BPProtocol
 
 		static MessageFactory()
 		{
-
+			initializeDecorderTable();
 		}
 
 		private static void initializeDecorderTable()
 		{
 			ms_decoderTable = new Dictionary<MessageType, MessageDecoderDelegate>();
+			foreach (var type in typeof(IMessage).Assembly.GetTypes())
+			{
+				if (!type.IsClass || type.IsAbstract || !typeof(IMessage).IsAssignableFrom(type))
+					continue;
+
+				var deserialize = typeof(Utility.ProtobufUtility).GetMethod("Deserialize").MakeGenericMethod(type);
+				var messageType = ((IMessage)Activator.CreateInstance(type)).MessageType;
+				ms_decoderTable.Add(messageType, payload => (IMessage)deserialize.Invoke(null, new object[] { payload }));
+			}
+		}
+
+		public static IMessage DecodeMessage(MessagePacket packet)
+		{
+			MessageDecoderDelegate decoder;
+			if (!ms_decoderTable.TryGetValue(packet.MessageType, out decoder))
+				return null;
+
+			return decoder(packet.Payload);
 		}
 
 		public delegate IMessage MessageDecoderDelegate(byte[] payload);

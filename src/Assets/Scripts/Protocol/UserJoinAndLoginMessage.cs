@@ -153,7 +153,7 @@ namespace BPProtocol
         [ProtoMember(36)]
         public bool ProfilePrivate { get; set; }
         
-        public MessageType MessageType { get { return MessageType.kUserJoinResult; } }
+        public MessageType MessageType { get { return MessageType.kUserLoginResult; } }
     }
     #endregion  
 
