@@ -8,36 +8,21 @@ public class RuleTests
 	static readonly DateTime ms_start = new DateTime(2026, 12, 11, 0, 0, 0, DateTimeKind.Utc);
 
 	[Fact]
-	public void RefreshAddsWholePeriodsOnly()
+	public void RefreshAddsWholePeriodsWithCorrectionUpToMaxValue()
 	{
 		var life = new RefreshableInfo { Value = 1, LastRefreshTime = ms_start };
 
 		life.Refresh(1, 300, 5, ms_start.AddSeconds(750));
-
 		Assert.Equal(3, life.Value);
 		Assert.Equal(ms_start.AddSeconds(600), life.LastRefreshTime);
-	}
 
-	[Fact]
-	public void RefreshStopsAtMaxValue()
-	{
-		var life = new RefreshableInfo { Value = 1, LastRefreshTime = ms_start };
+		life.Refresh(1, 300, 5, ms_start.AddSeconds(850), TimeSpan.FromSeconds(60));
+		Assert.Equal(4, life.Value);
+		Assert.Equal(ms_start.AddSeconds(850), life.LastRefreshTime);
 
-		life.Refresh(2, 300, 5, ms_start.AddSeconds(3000));
-
+		life.Refresh(2, 300, 5, ms_start.AddSeconds(4000));
 		Assert.Equal(5, life.Value);
-		Assert.Equal(ms_start.AddSeconds(3000), life.LastRefreshTime);
-	}
-
-	[Fact]
-	public void RefreshCountsTheCorrectionButNotBeyondReferenceTime()
-	{
-		var life = new RefreshableInfo { Value = 1, LastRefreshTime = ms_start };
-
-		life.Refresh(1, 300, 5, ms_start.AddSeconds(250), TimeSpan.FromSeconds(60));
-
-		Assert.Equal(2, life.Value);
-		Assert.Equal(ms_start.AddSeconds(250), life.LastRefreshTime);
+		Assert.Equal(ms_start.AddSeconds(3850), life.LastRefreshTime);
 	}
 
 	[Fact]
