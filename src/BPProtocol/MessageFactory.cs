@@ -22,7 +22,7 @@ namespace BPProtocol
 
 				var deserialize = typeof(Utility.ProtobufUtility).GetMethod("Deserialize").MakeGenericMethod(type);
 				var messageType = ((IMessage)Activator.CreateInstance(type)).MessageType;
-				ms_decoderTable.Add(messageType, payload => (IMessage)deserialize.Invoke(null, new object[] { payload }));
+				ms_decoderTable.Add(messageType, (MessageDecoderDelegate)Delegate.CreateDelegate(typeof(MessageDecoderDelegate), deserialize));
 			}
 		}
 

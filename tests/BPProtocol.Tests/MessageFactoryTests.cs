@@ -26,8 +26,9 @@ public class MessageFactoryTests
 	}
 
 	[Fact]
-	public void UnknownMessageTypeGivesNull()
+	public void UnknownMessageTypeGivesNullAndTruncatedPayloadThrowsUnwrapped()
 	{
 		Assert.Null(MessageFactory.DecodeMessage(new MessagePacket(MessageType.kInvalid, new byte[0])));
+		Assert.Throws<System.IO.EndOfStreamException>(() => MessageFactory.DecodeMessage(new MessagePacket(MessageType.kCouponUseRequest, new byte[] { 0x0a, 0x05 })));
 	}
 }
