@@ -63,6 +63,8 @@ public class PacketTests
 		Assert.False(received.IsSuccess);
 		Assert.Equal(RequestErrorType.kSessionExpired, received.ErrorType);
 		Assert.Null(received.ResultMessage);
+		var expired = ProtobufUtility.Deserialize<ResultPacket>(ResultPacket.GetFailedResultBytes(RequestErrorType.kPostReceiveExpired));
+		Assert.NotEqual(RequestErrorType.kPostReceiveNotExists, expired.ErrorType);
 
 		var nullMessage = ResultPacket.GetSuccessResult<UserReloginResultMessage>(null);
 		Assert.False(nullMessage.IsSuccess);

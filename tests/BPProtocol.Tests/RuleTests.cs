@@ -23,6 +23,10 @@ public class RuleTests
 		life.Refresh(2, 300, 5, ms_start.AddSeconds(4000));
 		Assert.Equal(5, life.Value);
 		Assert.Equal(ms_start.AddSeconds(3850), life.LastRefreshTime);
+
+		life.Refresh(1, 300, 5, ms_start.AddSeconds(3900), TimeSpan.FromSeconds(-100));
+		Assert.Equal(5, life.Value);
+		Assert.Equal(ms_start.AddSeconds(3850), life.LastRefreshTime);
 	}
 
 	[Fact]

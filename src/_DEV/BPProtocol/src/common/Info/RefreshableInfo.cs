@@ -27,6 +27,7 @@ namespace BPProtocol
             {
                 refreshTimes--;
             }
+            refreshTimes = Math.Max(refreshTimes, 0);
 
             Value += refreshTimes * refreshAmount;
             

@@ -123,7 +123,7 @@ namespace BPProtocol
         // post receive, 5000 ~
         kPostReceiveInvalidData = 5001,
         kPostReceiveNotExists,
-        kPostReceiveExpired = 5002,
+        kPostReceiveExpired,
 
         // reward, 6000 ~
         kRewardInvalidType = 6001,
