@@ -28,13 +28,13 @@ namespace BPProtocol.Utility
     {
         private static readonly Dictionary<Type, ProtoCustomAttribute> ms_customAttributes = new Dictionary<Type, ProtoCustomAttribute>();
 
-        private static TypeModel m_serializer = null;
-        private static bool m_isCustomeSerializer = false;
+        private static TypeModel ms_serializer = null;
+        private static bool ms_isCustomSerializer = false;
 
         public static void SetSerializer(TypeModel serializer)
         {
-            m_serializer = serializer;
-            m_isCustomeSerializer = true;
+            ms_serializer = serializer;
+            ms_isCustomSerializer = true;
         }
 
         public static T Deserialize<T>(byte[] bytes)
@@ -78,9 +78,9 @@ namespace BPProtocol.Utility
             {
                 stream.Write(bytes, 0, bytes.Length);
                 stream.Position = 0;
-                if (m_isCustomeSerializer)
+                if (ms_isCustomSerializer)
                 {
-                    message = (T)m_serializer.Deserialize(stream, null, typeof(T));
+                    message = (T)ms_serializer.Deserialize(stream, null, typeof(T));
                 }
                 else
                 {
@@ -95,9 +95,9 @@ namespace BPProtocol.Utility
             byte[] paketBytes;
             using (MemoryStream stream = new MemoryStream())
             {
-                if (m_isCustomeSerializer)
+                if (ms_isCustomSerializer)
                 {
-                    m_serializer.Serialize(stream, instance);
+                    ms_serializer.Serialize(stream, instance);
                 }
                 else
                 {
