@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using RuntimeTypeModel = ProtoBuf.Meta.RuntimeTypeModel;
 
 
 namespace BPProtocol.Utility
