@@ -58,8 +58,7 @@ namespace BPProtocol.Utility
 
                 if (ms_customAttributes[type] != null)
                 {
-                    var attr = ms_customAttributes[type];
-                    isAllowNull = attr.IsAllowNull;
+                    isAllowNull = ms_customAttributes[type].IsAllowNull;
                 }
 
                 if (isAllowNull)
