@@ -9,10 +9,10 @@ namespace BPProtocol
 
 		static MessageFactory()
 		{
-			initializeDecorderTable();
+			initializeDecoderTable();
 		}
 
-		private static void initializeDecorderTable()
+		private static void initializeDecoderTable()
 		{
 			ms_decoderTable = new Dictionary<MessageType, MessageDecoderDelegate>();
 			foreach (var type in typeof(IMessage).Assembly.GetTypes())
